@@ -4,9 +4,7 @@ using Android.App;
 using Android.OS;
 using Android.Util;
 using Firebase.Analytics;
-using Android.Media;
 using Android.Graphics;
-using Android.Telephony;
 
 namespace NortaVex.Droid
 {
@@ -30,6 +28,7 @@ namespace NortaVex.Droid
         public override void OnCreate()
         {
             base.OnCreate();
+            App.Current.PELTENIXMusicApplication = this;
             RegisterActivityLifecycleCallbacks(this);
             BindNMLService();
         }
