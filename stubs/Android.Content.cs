@@ -30,6 +30,7 @@ namespace Android.Content
         static readonly HashSet<Service> started = new HashSet<Service>();
         static readonly Dictionary<IServiceConnection, Service> bound = new Dictionary<IServiceConnection, Service>();
         static readonly Dictionary<string, ISharedPreferences> preferences = new Dictionary<string, ISharedPreferences>();
+        static readonly Lazy<XElement> manifest = new Lazy<XElement>(() => XElement.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")));
 
         public Context()
         {
@@ -39,7 +40,7 @@ namespace Android.Content
         {
         }
 
-        internal static XElement Manifest => XElement.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"));
+        internal static XElement Manifest => manifest.Value;
 
         public string PackageName => (string)Manifest.Attribute("package");
 
