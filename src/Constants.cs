@@ -66,10 +66,7 @@ namespace NortaVex
         public const char FAProEdit = '\uF044';
         public const char FAProClock = '\uF017';
         public const char FAProHistory = '\uF1DA';
-        /// <summary>
-        /// FAProSave has the same value as FAProFolderOpen (F07C), so both show the same glyph.
-        /// </summary>
-        public const char FAProSave = '\uF07C';
+        public const char FAProSave = '\uF0C7';
         public const char FAProCloudDownload = '\uF0ED';
         public const char FAProCheck = '\uF00C';
         public const char FAProWifi = '\uF1EB';

@@ -51,11 +51,12 @@ namespace NortaVex
             {
                 // The file is opened synchronously, so the calling thread blocks until the
                 // download has been read.
-                StreamReader reader = new StreamReader(new WebClient().OpenRead(XmlFilename));
+                using WebClient client = new WebClient();
+                using StreamReader reader = new StreamReader(client.OpenRead(XmlFilename));
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
                 // DTDs are ignored and the resolver is null, so no external entities or DTDs are
                 // fetched while parsing.
-                XmlReader xmlReader = XmlReader.Create(reader, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
+                using XmlReader xmlReader = XmlReader.Create(reader, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
                 returnObject = (T)serializer.Deserialize(xmlReader);
             }
             catch (Exception ex)

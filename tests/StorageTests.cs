@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using Android.App;
 using NortaVex.Droid;
 using Xunit;
@@ -77,6 +78,27 @@ namespace NortaVex.Tests
             AndroidKeyChainUtility.RemoveCredential();
             AndroidKeyChainUtility.CreateStore();
             Assert.Empty(AndroidKeyChainUtility.GetSavedCredential());
+        }
+
+        [Fact]
+        public void AFreeUsersSessionIsSavedWhenNoStoreIsLoadedYet()
+        {
+            TestHost.Start();
+            File.Delete(Path.Combine(Application.Context.FilesDir.AbsolutePath, "PELTENIX.Sessions"));
+            // As at a fresh start of the app, no store is in memory yet.
+            typeof(AndroidKeyChainUtility).GetField("ks", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            try
+            {
+                Globals.IsFreeUser = true;
+                AndroidKeyChainUtility.AddCredential("anna", Session());
+            }
+            finally
+            {
+                Globals.IsFreeUser = false;
+            }
+
+            AndroidKeyChainUtility.CreateStore();
+            Assert.Equal(11, AndroidKeyChainUtility.GetSavedCredential().Length);
         }
     }
 }

@@ -185,8 +185,9 @@ namespace NortaVex.Droid
 				          ":"+currentsession.SubscriberCategory+":"+
                             currentsession.AutoRenew));
 
-			// Needs ks to exist already. RemoveCredential creates it only for users who are not
-			// free.
+			// RemoveCredential creates ks only for users who are not free.
+			if (ks == null)
+				CreateStore ();
 			ks.SetEntry (alias, certificate, prot);
 
 			_Save ();
