@@ -41,9 +41,9 @@ namespace NortaVex.Droid
 		{
 			byte[] bytes;
 
-			public SecretAccount (string password)
+			public SecretAccount (string account)
 			{
-				bytes = System.Text.Encoding.UTF8.GetBytes (password);
+				bytes = System.Text.Encoding.UTF8.GetBytes (account);
 			}
 
 			public byte[] GetEncoded ()
@@ -101,14 +101,13 @@ namespace NortaVex.Droid
 			    var aliases=ks.Aliases();
                 while(aliases.HasMoreElements)
                 {
-                    var currentaliase=  aliases.NextElement().ToString();
+                    var currentAlias=  aliases.NextElement().ToString();
 
-                    if (currentaliase.EndsWith(alias))
+                    if (currentAlias.EndsWith(alias))
                     {
                         // An entry of any other type also yields an empty result.
-                        if (ks.GetEntry(currentaliase, prot) is KeyStore.SecretKeyEntry entry)
+                        if (ks.GetEntry(currentAlias, prot) is KeyStore.SecretKeyEntry entry)
                         {
-                            cred = new string[11];
                             byte[] account = entry.SecretKey.GetEncoded();
                             // Field order follows AddCredential: AccessKey, SecretKey, Window,
                             // Subscriber, SubscriptionExpires, StreamingType, BitRate, MemberName,
@@ -171,7 +170,7 @@ namespace NortaVex.Droid
 
 			var alias = MakeAlias ("PELTENIX");
 
-			var certificate = 
+			var entry = 
 				new KeyStore.SecretKeyEntry (
 					new SecretAccount (currentsession.AccessKey +":"+
 						currentsession.SecretKey +":" +
@@ -188,7 +187,7 @@ namespace NortaVex.Droid
 			// RemoveCredential creates ks only for users who are not free.
 			if (ks == null)
 				CreateStore ();
-			ks.SetEntry (alias, certificate, prot);
+			ks.SetEntry (alias, entry, prot);
 
 			_Save ();
 		}
