@@ -12,14 +12,12 @@ namespace NortaVex.Droid
 		public static string GetVersion()
 		{
 			var context = Application.Context;
-			string version = context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionName;
-			return version;
+			return context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionName;
 		}
 		public static Int32 GetBuild()
 		{
 			var context = Application.Context;
-			Int32 version = context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionCode;
-			return version;
+			return context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionCode;
 		}
 		public static string GetAppFullVersion()
 		{

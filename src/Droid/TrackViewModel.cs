@@ -14,11 +14,10 @@ namespace NortaVex.Droid
 		{
 			get
 			{
-				var playerFooter = new FooterPlayerView
+				return new FooterPlayerView
 				{
 					CurrentTrack = this
 				};
-				return playerFooter;
 			}
 		}
 
@@ -44,8 +43,8 @@ namespace NortaVex.Droid
                     string stringToSign = string.Format("{0}\n\n\n{1}\n{2}", "GET", epoch.ToString(), Audio.Resource);
                     string signature = AndroidAPISigningHelper.GenerateSignature(stringToSign, Globals.session.SecretKey);
 
-                    string str = string.Format("?NXSAccessKeyID={0}&Expires={1}&Signature={2}", Globals.session.AccessKey, epoch.ToString(), HttpUtility.UrlEncode(signature));
-                    return Globals.API_URL + Audio.Resource + str;
+                    string queryString = string.Format("?NXSAccessKeyID={0}&Expires={1}&Signature={2}", Globals.session.AccessKey, epoch.ToString(), HttpUtility.UrlEncode(signature));
+                    return Globals.API_URL + Audio.Resource + queryString;
                 }
                 return null;
 			}
