@@ -11,17 +11,21 @@ namespace Java.Lang
     public class Object
     {
         Class javaClass;
+        IntPtr? handle;
 
         public Object()
         {
-            Handle = JNIEnv.NewRef(this);
         }
 
         public Object(IntPtr handle, JniHandleOwnership transfer) : this()
         {
         }
 
-        public IntPtr Handle { get; }
+        /// <summary>
+        /// Entered in JNIEnv's table the first time it is read, so only objects that reach JNI are
+        /// kept there.
+        /// </summary>
+        public IntPtr Handle => handle ??= JNIEnv.NewRef(this);
 
         /// <summary>
         /// The object's class; its Handle is what JNIEnv.GetMethodID looks methods up in.
